@@ -1,0 +1,14 @@
+using NBearLite;
+
+namespace __NBear {
+/// <summary>
+/// Column set for table A_UserCatalog. No query names its columns yet, so it holds only the table name.
+/// </summary>
+public class A_UserCatalog_Columns:IQueryTable {
+	const string ___TABLE_NAME="A_UserCatalog";
+	public string ___GetTableName(){
+		return ___TABLE_NAME;
+	}
+}
+
+}
