@@ -22,7 +22,7 @@ namespace NBear
 
 		/// <summary>
 		/// Returns one past the largest key in PKcolumn, so an empty table or a NULL maximum gives
-		/// 1, while a null scalar or a non-integer maximum gives 0.
+		/// 1, while a null scalar, a non-integer maximum or a maximum of int.MaxValue gives 0.
 		/// </summary>
 		public static int GetMaxId(IQueryTable table, ExpressionClip PKcolumn, Database db)
 		{
@@ -36,10 +36,8 @@ namespace NBear
 			}
 			int i = 0;
 			// A maximum that does not parse as int, such as a decimal string or a value above
-			// int.MaxValue, yields 0 rather than throwing.
-			if(!int.TryParse(o.ToString(), out i)) return 0;
-			// A maximum of int.MaxValue wraps to int.MinValue here in the default unchecked
-			// context.
+			// int.MaxValue, or whose next key is above int.MaxValue, yields 0 rather than throwing.
+			if(!int.TryParse(o.ToString(), out i) || i == int.MaxValue) return 0;
 			i++;
 			return i;
 		}
@@ -52,15 +50,15 @@ namespace NBear
         {
             object o = db.Select(table, PKcolumn.Max()).ToScalar();
 
-            // The null and unparsable cases return 0 before the minValue check, so minValue is not
-            // applied to them.
+            // The null, unparsable and int.MaxValue cases return 0 before the minValue check, so
+            // minValue is not applied to them.
             if (o == null) return 0;
             if (o.ToString().Length == 0)
             {
                 o = 0;
             }
             int i = 0;
-            if (!int.TryParse(o.ToString(), out i)) return 0;
+            if (!int.TryParse(o.ToString(), out i) || i == int.MaxValue) return 0;
             i++;
 
             // minValue only raises the result, never lowers it; a maximum of 200 with minValue 100

@@ -71,6 +71,7 @@ public class AdksTests
     [InlineData(8, 3, 7)]
     [InlineData(1)]
     [InlineData(0, 5.5)]
+    [InlineData(0, 1, int.MaxValue)]
     public void GetMaxIdReturnsOnePastTheLargestKey(int expected, params object[] keys)
     {
         Assert.Equal(expected, Common.GetMaxId(adks.A_News, adks.A_News.NewsID, NewsTable(keys)));
@@ -80,6 +81,7 @@ public class AdksTests
     [InlineData(100, 5)]
     [InlineData(201, 200)]
     [InlineData(0, 5.5)]
+    [InlineData(0, 100, int.MaxValue)]
     public void GetMaxIdWithAFloorOnlyRaisesAKey(int expected, params object[] keys)
     {
         Assert.Equal(expected, Common.GetMaxId(adks.A_News, adks.A_News.NewsID, NewsTable(keys), 100));
